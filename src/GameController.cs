@@ -165,11 +165,23 @@ public class GameController : MonoBehaviour {
     //跳入剧情界面
     public void ChangeSceneToStory(int index) {
 
+        SceneManager.LoadScene("Story" + index.ToString("00"));
+
+        DragAndDropManager.inst.Cancel();
+        DragAndDropManager.inst.dragAgent.Dispose();
+        DragAndDropManager.inst = null;
     }
 
     //跳入结束界面界面
     public void ChangeSceneToEnd() {
 
+        // 结束画面（片尾字幕），关闭后回到主界面
+        UI_ContentEnd end = UI_ContentEnd.CreateInstance();
+        end.ShowUI();
+        end.m_btnClose.onClick.Add(() => {
+            end.RemoveUI();
+            ChangeSceneToMain();
+        });
     }
 
     //跳入帮助界面

@@ -26,7 +26,8 @@ public class manhuaController : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        
+        btnSkip.onClick.AddListener(callback_skip);
+        StartCoroutine(startTime());
     }
 
     // Update is called once per frame

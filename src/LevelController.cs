@@ -111,7 +111,7 @@ public class LevelController : MonoBehaviour
 	void Awake()
 	{
 		UIPackage.AddPackage("UIDoggame");
-		UIDoggameBinder.BindAll();
+		UIDoggamePackageBinder.BindAll();
 
 	}
 

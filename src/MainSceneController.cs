@@ -23,7 +23,7 @@ public class MainSceneController : MonoBehaviour
     private void Awake()
     {
         UIPackage.AddPackage("UIDoggame");
-        UIDoggameBinder.BindAll();
+        UIDoggamePackageBinder.BindAll();
     }
 
     /// <summary>

@@ -5,7 +5,7 @@ namespace UIDoggame
 	/// such as GComponent, GButton, GLabel or GSlider. It must also have a public parameterless
 	/// constructor, because the factory creates it by reflection rather than through game code.
 	/// </summary>
-	public class UIDoggameBinder
+	public class UIDoggamePackageBinder
 	{
 		/// <summary>
 		/// Call this once at startup, before any package object is created. Registration only

@@ -302,8 +302,9 @@ namespace UnityEngine
 		internal static void Report(Exception e)
 		{
 			while (e is TargetInvocationException && e.InnerException != null) e = e.InnerException;
-			string at = e.StackTrace?.Split('\n')[0].Trim();
-			Debug.LogError(e.GetType().Name + ": " + e.Message + (at == null ? "" : " (" + at + ")"));
+			string[] frames = (e.StackTrace ?? "").Split('\n');
+			string at = (frames.FirstOrDefault(f => f.Contains(".cs:line")) ?? frames[0]).Trim();
+			Debug.LogError(e.GetType().Name + ": " + e.Message + (at == "" ? "" : " (" + at + ")"));
 		}
 
 		sealed class LoopContext : SynchronizationContext

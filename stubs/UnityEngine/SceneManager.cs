@@ -35,6 +35,7 @@ namespace UnityEngine.SceneManagement
 			active = sceneName;
 			EngineLoop.building = true;
 			try { scenes[sceneName](); }
+			catch (Exception e) { EngineLoop.Report(e); }
 			finally { EngineLoop.building = false; }
 			List<MonoBehaviour> built = EngineLoop.builtBehaviours.ToList();
 			EngineLoop.builtBehaviours.Clear();

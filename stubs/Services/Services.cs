@@ -1,0 +1,56 @@
+// Stand-in for the game's ad, in-app purchase and analytics SDK bridges (adController, iapController, ETModel.umengController), written for this project: they only report what was asked.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public class adController
+{
+	static adController inst;
+	public static adController instance => inst ??= new adController();
+
+	readonly List<(float due, Action rewarded)> videos = new List<(float, Action)>();
+
+	adController()
+	{
+		EngineLoop.AddTicker(() =>
+		{
+			foreach ((float due, Action rewarded) v in videos.ToArray())
+				if (Time.time >= v.due)
+				{
+					videos.Remove(v);
+					EngineLoop.Try(() => v.rewarded?.Invoke());
+				}
+		});
+		EngineLoop.Resetting += videos.Clear;
+	}
+
+	public void request_banner() => EngineLoop.Output.WriteLine("[ad] banner");
+	public void request_intel() => EngineLoop.Output.WriteLine("[ad] interstitial");
+
+	// The video is "watched" to the end: the reward comes about half a second later on the loop.
+	public void request_video(Action onRewarded)
+	{
+		EngineLoop.Output.WriteLine("[ad] video");
+		EngineLoop.Post(() => videos.Add((Time.time + 0.5f, onRewarded)));
+	}
+}
+
+public class iapController
+{
+	static iapController inst;
+	public static iapController instance => inst ??= new iapController();
+
+	// No store here: the purchase never goes through, so nothing changes.
+	public void request_iapRemoveADS() => EngineLoop.Output.WriteLine("[iap] not purchased");
+}
+
+namespace ETModel
+{
+	public class umengController
+	{
+		static umengController inst;
+		public static umengController instance => inst ??= new umengController();
+
+		public void UmengEvent(string id) => EngineLoop.Output.WriteLine("[umeng] " + id);
+	}
+}

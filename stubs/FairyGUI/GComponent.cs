@@ -68,7 +68,18 @@ namespace FairyGUI
 		public static GRoot inst { get; } = new GRoot();
 		public GObject touchTarget { get; internal set; }
 
-		GRoot() { name = "GRoot"; SetSize(1136, 640); }
+		GRoot()
+		{
+			name = "GRoot";
+			SetSize(1136, 640);
+			// tests reset the engine between runs: the UI goes with it
+			EngineLoop.Resetting += () =>
+			{
+				foreach (GObject child in GetChildren()) RemoveChild(child);
+				touchTarget = null;
+				draggingObject?.StopDrag();
+			};
+		}
 	}
 
 	public class Stage

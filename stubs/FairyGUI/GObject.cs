@@ -121,7 +121,11 @@ namespace FairyGUI
 	{
 		static readonly List<Func<bool>> _steps = new List<Func<bool>>();
 
-		static Ticker() { EngineLoop.AddTicker(Tick); }
+		static Ticker()
+		{
+			EngineLoop.AddTicker(Tick);
+			EngineLoop.Resetting += _steps.Clear;
+		}
 
 		internal static void Add(Func<bool> step) { _steps.Add(step); }
 
@@ -131,7 +135,7 @@ namespace FairyGUI
 			{
 				bool done = true;
 				try { done = step(); }
-				catch (Exception e) { Debug.LogError(e.ToString()); }
+				catch (Exception e) { EngineLoop.Report(e); }
 				if (done) _steps.Remove(step);
 			}
 		}

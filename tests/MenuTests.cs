@@ -8,6 +8,22 @@ using Xunit;
 public class MenuTests : PlayTest
 {
 	[Fact]
+	public void Scene_load_runs_Awake_then_Start_then_Update_in_Unitys_order()
+	{
+		EngineLoop.Reset();
+		SceneManager.LoadScene("Main");
+		Assert.True(GameController.inst == null);
+		EngineLoop.Step();
+		Assert.NotNull(GameController.inst.LevelScenesJson);
+		Assert.Null(Ui<GObject>("UIMain"));
+		EngineLoop.Step();
+		UI_UIMain main = Ui<UI_UIMain>("UIMain");
+		Assert.Equal("", main.m_n108.m_n107.m_ntiliTime.text ?? "");
+		Do("wait 1.1");
+		Assert.Equal("00:00", main.m_n108.m_n107.m_ntiliTime.text);
+	}
+
+	[Fact]
 	public void Menu_shows_stamina_both_level_lists_and_switches_its_pages()
 	{
 		Assert.Contains("UIMain (UI_UIMain)", Do("show"));

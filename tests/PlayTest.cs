@@ -35,8 +35,6 @@ public abstract class PlayTest : IDisposable
 	protected static void Restart()
 	{
 		EngineLoop.Reset();
-		while (GRoot.inst.numChildren > 0)
-			GRoot.inst.GetChildAt(0).Dispose();
 		DragAndDropManager.inst = null;
 		Load("Main");
 	}
@@ -69,13 +67,5 @@ public abstract class PlayTest : IDisposable
 		Do(n <= 20 ? "click UIMain/btnStartChapter1" : "click UIMain/btnStartChapter2");
 		Do("click UIMain/" + (n <= 20 ? "glistLevels/" + (n - 1) : "glistLevels2/" + (n - 21)));
 		Do("wait 2.7");
-	}
-
-	/// <summary>Goes straight to level n, as "next" and "replay" do.</summary>
-	protected static void GoToLevel(int n)
-	{
-		GameController.inst.ChangeSceneToLevel(n.ToString());
-		EngineLoop.Wait(2.2f);
-		EngineLoop.Step();
 	}
 }

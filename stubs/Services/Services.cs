@@ -1,28 +1,12 @@
 // Stand-in for the game's ad, in-app purchase and analytics SDK bridges (adController, iapController, ETModel.umengController), written for this project: they only report what was asked.
 using System;
-using System.Collections.Generic;
+using DG.Tweening;
 using UnityEngine;
 
 public class adController
 {
 	static adController inst;
 	public static adController instance => inst ??= new adController();
-
-	readonly List<(float due, Action rewarded)> videos = new List<(float, Action)>();
-
-	adController()
-	{
-		EngineLoop.AddTicker(() =>
-		{
-			foreach ((float due, Action rewarded) v in videos.ToArray())
-				if (Time.time >= v.due)
-				{
-					videos.Remove(v);
-					EngineLoop.Try(() => v.rewarded?.Invoke());
-				}
-		});
-		EngineLoop.Resetting += videos.Clear;
-	}
 
 	public void request_banner() => EngineLoop.Output.WriteLine("[ad] banner");
 	public void request_intel() => EngineLoop.Output.WriteLine("[ad] interstitial");
@@ -31,7 +15,7 @@ public class adController
 	public void request_video(Action onRewarded)
 	{
 		EngineLoop.Output.WriteLine("[ad] video");
-		EngineLoop.Post(() => videos.Add((Time.time + 0.5f, onRewarded)));
+		DOTween.Sequence().AppendInterval(0.5f).AppendCallback(() => onRewarded?.Invoke());
 	}
 }
 

@@ -38,15 +38,17 @@ public static class Program
 			});
 		}
 
-		// 剧情（漫画）场景
-		SceneManager.Register("Story02", () => {
-			manhuaController story = new GameObject("manhuaController").AddComponent<manhuaController>();
-			story.timeBoard = new GameObject("timeBoard").AddComponent<UnityEngine.UI.Text>();
-			story.canvas = new GameObject("canvas");
-			story.spineOBJ = new GameObject("spineOBJ");
-			story.btnSkip = new GameObject("btnSkip").AddComponent<UnityEngine.UI.Button>();
-			story.waitTime = 5;
-			story.willGoToLevel = 0;
-		});
+		// 剧情（漫画）场景和帮助场景：倒计时后回到主界面
+		foreach (string name in new[] { "Story02", "Help" }) {
+			SceneManager.Register(name, () => {
+				manhuaController story = new GameObject("manhuaController").AddComponent<manhuaController>();
+				story.timeBoard = new GameObject("timeBoard").AddComponent<UnityEngine.UI.Text>();
+				story.canvas = new GameObject("canvas");
+				story.spineOBJ = new GameObject("spineOBJ");
+				story.btnSkip = new GameObject("btnSkip").AddComponent<UnityEngine.UI.Button>();
+				story.waitTime = 5;
+				story.willGoToLevel = 0;
+			});
+		}
 	}
 }

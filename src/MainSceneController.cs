@@ -186,6 +186,9 @@ public class MainSceneController : MonoBehaviour
 
     private void OnBtnHowToPlayCallback(EventContext context)
     {
+        GameController.inst.ChangeSceneToHelp();
+        GRoot.inst.RemoveChild(m_UI_UIMain);
+        m_UI_UIMain.Dispose();
     }
 
     void OnBtnAboutCallback(EventContext context)

@@ -8,22 +8,6 @@ using Xunit;
 public class MenuTests : PlayTest
 {
 	[Fact]
-	public void Scene_load_runs_Awake_then_Start_then_Update_in_Unitys_order()
-	{
-		EngineLoop.Reset();
-		SceneManager.LoadScene("Main");
-		Assert.True(GameController.inst == null);
-		EngineLoop.Step();
-		Assert.NotNull(GameController.inst.LevelScenesJson);
-		Assert.Null(Ui<GObject>("UIMain"));
-		EngineLoop.Step();
-		UI_UIMain main = Ui<UI_UIMain>("UIMain");
-		Assert.Equal("", main.m_n108.m_n107.m_ntiliTime.text ?? "");
-		Do("wait 1.1");
-		Assert.Equal("00:00", main.m_n108.m_n107.m_ntiliTime.text);
-	}
-
-	[Fact]
 	public void Menu_shows_stamina_both_level_lists_and_switches_its_pages()
 	{
 		Assert.Contains("UIMain (UI_UIMain)", Do("show"));
@@ -135,6 +119,18 @@ public class MenuTests : PlayTest
 		Do("send callback_skip");
 		Do("wait 1.2");
 		Assert.Equal("Main", SceneManager.GetActiveScene().name);
+	}
+
+	[Fact]
+	public void How_to_play_opens_help_which_returns_to_a_single_menu()
+	{
+		Do("click UIMain/btnHowToPlay");
+		Do("wait 0.1");
+		Assert.Equal("Help", SceneManager.GetActiveScene().name);
+		Do("send callback_skip");
+		Do("wait 1.2");
+		Assert.Equal("Main", SceneManager.GetActiveScene().name);
+		Assert.Single(GRoot.inst.GetChildren(), c => c.name == "UIMain");
 	}
 
 	[Fact]

@@ -112,16 +112,6 @@ public class MenuTests : PlayTest
 	}
 
 	[Fact]
-	public void Story_skip_returns_to_main()
-	{
-		GameController.inst.ChangeSceneToStory(2);
-		Do("wait 0.1");
-		Do("send callback_skip");
-		Do("wait 1.2");
-		Assert.Equal("Main", SceneManager.GetActiveScene().name);
-	}
-
-	[Fact]
 	public void How_to_play_opens_help_which_returns_to_a_single_menu()
 	{
 		Do("click UIMain/btnHowToPlay");

@@ -231,8 +231,8 @@ public class GameController : MonoBehaviour {
 
     /// <summary>
     /// Called after a rewarded video or directly when ads are removed. With isTiliReward set, it
-    /// closes the stamina dialog and adds 10 stamina. Otherwise it refreshes whatever screen asked
-    /// for the reward.
+    /// closes the stamina dialog if it is still open and adds 10 stamina. Otherwise it refreshes
+    /// whatever screen asked for the reward.
     /// </summary>
     public void callback_Reward() {
 
@@ -243,7 +243,7 @@ public class GameController : MonoBehaviour {
             // A 0.016 s delay, about one frame at 60 fps, moves the UI work out of the ad callback
             // and onto a later frame.
             DOTween.Sequence().AppendInterval(0.016f).AppendCallback(() => {
-                (GRoot.inst.GetChild("m_UI_UITiLi") as UI_UITiLi).m_btnNo.onClick.Call();
+                (GRoot.inst.GetChild("m_UI_UITiLi") as UI_UITiLi)?.m_btnNo.onClick.Call();
             }).Play();
             //恢复10点体力
             DataController.inst.setTiLi(10);
@@ -282,7 +282,7 @@ public class GameController : MonoBehaviour {
         if (isTiliReward2) {
             isTiliReward2 = false;
             DOTween.Sequence().AppendInterval(0.016f).AppendCallback(() => {
-                (GRoot.inst.GetChild("m_UI_UITiLiNewDay") as UI_UITiLiNewDay).m_btnNo.onClick.Call();
+                (GRoot.inst.GetChild("m_UI_UITiLiNewDay") as UI_UITiLiNewDay)?.m_btnNo.onClick.Call();
             }).Play();
             //恢复20点体力
             DataController.inst.setTiLi(20);

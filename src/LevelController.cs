@@ -616,8 +616,10 @@ public class LevelController : MonoBehaviour
 		});
 
 
-		// Adds another handler to the shared drag agent on every pickup, so these handlers build
-		// up over the life of the level.
+		// The shared drag agent is new in each scene, so its handlers are added on the first
+		// pickup only.
+		bool agentListened = DragAndDropManager.inst.dragAgent.hasEventListeners("onDragMove");
+		if(!agentListened)
 		DragAndDropManager.inst.dragAgent.onDragMove.Add((conBaozhen)=>{
 
 			GObject obj = GRoot.inst.touchTarget;
@@ -650,11 +652,13 @@ public class LevelController : MonoBehaviour
 
 				}
 			}
+			m_lastObjs.Clear();
 
 
 		});
 
 
+		if(!agentListened)
 		DragAndDropManager.inst.dragAgent.onDragEnd.Add((conBaozhen)=>{
 
 			// onDragEnd is ignored until bDragEndFlag is reset, which happens after the return

@@ -249,15 +249,13 @@ namespace UIDoggame {
             }
             if (clearNew > 0) {
                 m_comRedPointTipLeft.visible = true;
-                // Both badges show the combined total. With 2 clear and 1 lose, each badge reads
-                // "3".
-                m_comRedPointTipLeft.m_lblNum.text = string.Empty + (clearNew + loseNew);
+                m_comRedPointTipLeft.m_lblNum.text = string.Empty + clearNew;
             } else {
                 m_comRedPointTipLeft.visible = false;
             }
             if (loseNew > 0) {
                 m_comRedPointTipRight.visible = true;
-                m_comRedPointTipRight.m_lblNum.text = string.Empty + (clearNew + loseNew);
+                m_comRedPointTipRight.m_lblNum.text = string.Empty + loseNew;
             } else {
                 m_comRedPointTipRight.visible = false;
             }

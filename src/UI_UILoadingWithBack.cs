@@ -17,7 +17,7 @@ namespace UIDoggame {
 
         /// <summary>
         /// Shows up to four tips in random order, one every 500 ms, and never repeats a tip. The
-        /// new-day check runs only after the last tip.
+        /// new-day check runs after the last tip, or once the panel is gone.
         /// </summary>
         public async void Init() {
             string seed = Guid.NewGuid().ToString();
@@ -34,7 +34,7 @@ namespace UIDoggame {
                 int index = random.Next(tips.Count);
                 // After each await the component may be gone, so stop rather than write to the
                 // label.
-                if (m_lblTips == null) {
+                if (isDisposed) {
                     break;
                 }
                 m_lblTips.text = tips[index];

@@ -69,6 +69,7 @@ public class LevelTests : PlayTest
 		Assert.Contains("\"+10\"", Do("wait 0.7"));
 		Assert.Equal(110, TiLi);
 		Assert.Null(Ui<GObject>("m_UI_UITiLi"));
+		Assert.DoesNotContain("[error]", output.ToString());
 	}
 
 	[Fact]
@@ -96,6 +97,7 @@ public class LevelTests : PlayTest
 		Do("wait 0.7");
 		Assert.Equal(115, TiLi);
 		Assert.False(DayHelper.aNewDay());
+		Assert.DoesNotContain("[error]", output.ToString());
 	}
 
 	[Fact]

@@ -81,24 +81,24 @@ namespace UIDoggame
             this.m_n96 = (UI_yuneffect) base.GetChildAt(13);
             this.m_n97 = (GImage) base.GetChildAt(14);
             this.m_n98 = (UI_jiejiesitidle) base.GetChildAt(15);
-            // Hex and decimal indices mix here but count on without gaps, 0x10 being 16 and 0x1f
-            // being 31, so the component is expected to have at least 32 children.
-            this.m_n106 = (UI_kouzhaoComp) base.GetChildAt(0x10);
-            this.m_n123 = (UI_yaoshi) base.GetChildAt(0x11);
-            this.m_n107 = (GImage) base.GetChildAt(0x12);
-            this.m_n108 = (UI_jiujingpenghuComp) base.GetChildAt(0x13);
+            // The indices count on without gaps up to 31, so the component is expected to have at
+            // least 32 children.
+            this.m_n106 = (UI_kouzhaoComp) base.GetChildAt(16);
+            this.m_n123 = (UI_yaoshi) base.GetChildAt(17);
+            this.m_n107 = (GImage) base.GetChildAt(18);
+            this.m_n108 = (UI_jiujingpenghuComp) base.GetChildAt(19);
             this.m_n109 = (UI_xishouyeComp) base.GetChildAt(20);
-            this.m_n110 = (GImage) base.GetChildAt(0x15);
-            this.m_n111 = (GImage) base.GetChildAt(0x16);
-            this.m_n113 = (UI_mailisuComp) base.GetChildAt(0x17);
-            this.m_n114 = (UI_bingduComp) base.GetChildAt(0x18);
-            this.m_n115 = (UI_bingduComp) base.GetChildAt(0x19);
-            this.m_n117 = (GImage) base.GetChildAt(0x1a);
-            this.m_n118 = (UI_didibedComp) base.GetChildAt(0x1b);
-            this.m_n119 = (GImage) base.GetChildAt(0x1c);
-            this.m_n120 = (GMovieClip) base.GetChildAt(0x1d);
+            this.m_n110 = (GImage) base.GetChildAt(21);
+            this.m_n111 = (GImage) base.GetChildAt(22);
+            this.m_n113 = (UI_mailisuComp) base.GetChildAt(23);
+            this.m_n114 = (UI_bingduComp) base.GetChildAt(24);
+            this.m_n115 = (UI_bingduComp) base.GetChildAt(25);
+            this.m_n117 = (GImage) base.GetChildAt(26);
+            this.m_n118 = (UI_didibedComp) base.GetChildAt(27);
+            this.m_n119 = (GImage) base.GetChildAt(28);
+            this.m_n120 = (GMovieClip) base.GetChildAt(29);
             this.m_n121 = (UI_jiujingpenghuComp) base.GetChildAt(30);
-            this.m_n122 = (UI_xishouyeComp) base.GetChildAt(0x1f);
+            this.m_n122 = (UI_xishouyeComp) base.GetChildAt(31);
             // Transitions are also looked up by position, so renaming one in the package is
             // harmless but reordering swaps which animation each field plays.
             this.m_waimaiReady = base.GetTransitionAt(0);

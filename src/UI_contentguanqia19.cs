@@ -6,7 +6,7 @@ namespace UIDoggame
 
     /// <summary>
     /// Same positional binding as the other level screens, here with 34 children (indices 0 to
-    /// 0x21) and six transitions.
+    /// 33) and six transitions.
     /// </summary>
     public class UI_contentguanqia19 : GComponent
     {
@@ -81,26 +81,26 @@ namespace UIDoggame
             // index 14, so renaming it changes nothing while moving it breaks the binding.
             this.m_guizi = (UI_guizi) base.GetChildAt(14);
             this.m_n129 = (GImage) base.GetChildAt(15);
-            this.m_n146 = (UI_tingjiping) base.GetChildAt(0x10);
-            this.m_n130 = (UI_xiaodengziComp) base.GetChildAt(0x11);
-            this.m_n131 = (UI_suliaodai) base.GetChildAt(0x12);
-            this.m_n132 = (UI_Apple00) base.GetChildAt(0x13);
+            this.m_n146 = (UI_tingjiping) base.GetChildAt(16);
+            this.m_n130 = (UI_xiaodengziComp) base.GetChildAt(17);
+            this.m_n131 = (UI_suliaodai) base.GetChildAt(18);
+            this.m_n132 = (UI_Apple00) base.GetChildAt(19);
             this.m_n140 = (UI_boyWithWuRenJiYaokong) base.GetChildAt(20);
-            this.m_n133 = (UI_bananer) base.GetChildAt(0x15);
-            this.m_n134 = (GMovieClip) base.GetChildAt(0x16);
-            this.m_n136 = (GImage) base.GetChildAt(0x17);
-            this.m_n137 = (UI_EmptyUseComp) base.GetChildAt(0x18);
-            this.m_n139 = (UI_wurenjiyaokong) base.GetChildAt(0x19);
-            this.m_n141 = (UI_tingjiping) base.GetChildAt(0x1a);
-            this.m_n142 = (UI_yaoshi) base.GetChildAt(0x1b);
-            this.m_n143 = (UI_dianchibaozhuangdai) base.GetChildAt(0x1c);
-            this.m_n147 = (GImage) base.GetChildAt(0x1d);
+            this.m_n133 = (UI_bananer) base.GetChildAt(21);
+            this.m_n134 = (GMovieClip) base.GetChildAt(22);
+            this.m_n136 = (GImage) base.GetChildAt(23);
+            this.m_n137 = (UI_EmptyUseComp) base.GetChildAt(24);
+            this.m_n139 = (UI_wurenjiyaokong) base.GetChildAt(25);
+            this.m_n141 = (UI_tingjiping) base.GetChildAt(26);
+            this.m_n142 = (UI_yaoshi) base.GetChildAt(27);
+            this.m_n143 = (UI_dianchibaozhuangdai) base.GetChildAt(28);
+            this.m_n147 = (GImage) base.GetChildAt(29);
             this.m_n151 = (GImage) base.GetChildAt(30);
-            this.m_n152 = (UI_jiandaoComp) base.GetChildAt(0x1f);
-            // Two children share the type UI_jiandaoComp at 0x1f and 0x20; swapping their order
+            this.m_n152 = (UI_jiandaoComp) base.GetChildAt(31);
+            // Two children share the type UI_jiandaoComp at 31 and 32; swapping their order
             // would not fail the cast but would silently exchange the two objects.
-            this.m_njiandao = (UI_jiandaoComp) base.GetChildAt(0x20);
-            this.m_n145 = (UI_dianchiComp) base.GetChildAt(0x21);
+            this.m_njiandao = (UI_jiandaoComp) base.GetChildAt(32);
+            this.m_n145 = (UI_dianchiComp) base.GetChildAt(33);
             // In this screen the win transition is first, unlike level 18 where it is fourth, so
             // transition indices cannot be shared between level classes.
             this.m_gameWin = base.GetTransitionAt(0);

@@ -5,7 +5,7 @@ namespace UIDoggame
     using FairyGUI.Utils;
 
     /// <summary>
-    /// Largest screen in this group: 43 children (indices 0 to 0x2a) and eight transitions, all
+    /// Largest screen in this group: 43 children (indices 0 to 42) and eight transitions, all
     /// bound by position.
     /// </summary>
     public class UI_contentguanqia20 : GComponent
@@ -90,36 +90,36 @@ namespace UIDoggame
             this.m_n96 = (UI_yuneffect) base.GetChildAt(13);
             this.m_n97 = (GImage) base.GetChildAt(14);
             this.m_n106 = (UI_kouzhaoComp) base.GetChildAt(15);
-            this.m_n107 = (UI_DengZiComp) base.GetChildAt(0x10);
-            this.m_n117 = (GImage) base.GetChildAt(0x11);
-            this.m_n112 = (GImage) base.GetChildAt(0x12);
-            this.m_n93 = (UI_boyWithKouZhaoIdleComp) base.GetChildAt(0x13);
+            this.m_n107 = (UI_DengZiComp) base.GetChildAt(16);
+            this.m_n117 = (GImage) base.GetChildAt(17);
+            this.m_n112 = (GImage) base.GetChildAt(18);
+            this.m_n93 = (UI_boyWithKouZhaoIdleComp) base.GetChildAt(19);
             this.m_n114 = (GImage) base.GetChildAt(20);
-            this.m_n116 = (GImage) base.GetChildAt(0x15);
-            this.m_n120 = (UI_lifaxuanzeComp) base.GetChildAt(0x16);
-            this.m_n124 = (GImage) base.GetChildAt(0x17);
-            this.m_n125 = (GImage) base.GetChildAt(0x18);
-            this.m_n126 = (GImage) base.GetChildAt(0x19);
-            this.m_n127 = (GImage) base.GetChildAt(0x1a);
-            this.m_n128 = (GImage) base.GetChildAt(0x1b);
-            this.m_n129 = (GImage) base.GetChildAt(0x1c);
-            // Three UI_DengZiComp children sit at 0x1d, 0x10 and 40, and three UI_lifaxuanzeComp
-            // at 0x16, 30 and 0x23; same-type neighbours can swap in the package without any cast
+            this.m_n116 = (GImage) base.GetChildAt(21);
+            this.m_n120 = (UI_lifaxuanzeComp) base.GetChildAt(22);
+            this.m_n124 = (GImage) base.GetChildAt(23);
+            this.m_n125 = (GImage) base.GetChildAt(24);
+            this.m_n126 = (GImage) base.GetChildAt(25);
+            this.m_n127 = (GImage) base.GetChildAt(26);
+            this.m_n128 = (GImage) base.GetChildAt(27);
+            this.m_n129 = (GImage) base.GetChildAt(28);
+            // Three UI_DengZiComp children sit at 29, 16 and 40, and three UI_lifaxuanzeComp
+            // at 22, 30 and 35; same-type neighbours can swap in the package without any cast
             // error.
-            this.m_n154 = (UI_DengZiComp) base.GetChildAt(0x1d);
+            this.m_n154 = (UI_DengZiComp) base.GetChildAt(29);
             this.m_n137 = (UI_lifaxuanzeComp) base.GetChildAt(30);
-            this.m_n153 = (UI_EmptyUseComp) base.GetChildAt(0x1f);
-            this.m_n134 = (UI_yeyeVictoryComp) base.GetChildAt(0x20);
-            this.m_n138 = (UI_money) base.GetChildAt(0x21);
-            this.m_n139 = (GMovieClip) base.GetChildAt(0x22);
-            this.m_n140 = (UI_lifaxuanzeComp) base.GetChildAt(0x23);
-            this.m_n144 = (UI_feizaoComp) base.GetChildAt(0x24);
-            this.m_n145 = (UI_boybackComp) base.GetChildAt(0x25);
-            this.m_n147 = (GImage) base.GetChildAt(0x26);
-            this.m_n146 = (GImage) base.GetChildAt(0x27);
+            this.m_n153 = (UI_EmptyUseComp) base.GetChildAt(31);
+            this.m_n134 = (UI_yeyeVictoryComp) base.GetChildAt(32);
+            this.m_n138 = (UI_money) base.GetChildAt(33);
+            this.m_n139 = (GMovieClip) base.GetChildAt(34);
+            this.m_n140 = (UI_lifaxuanzeComp) base.GetChildAt(35);
+            this.m_n144 = (UI_feizaoComp) base.GetChildAt(36);
+            this.m_n145 = (UI_boybackComp) base.GetChildAt(37);
+            this.m_n147 = (GImage) base.GetChildAt(38);
+            this.m_n146 = (GImage) base.GetChildAt(39);
             this.m_n152 = (UI_DengZiComp) base.GetChildAt(40);
-            this.m_n132 = (UI_yeyeComp) base.GetChildAt(0x29);
-            this.m_n155 = (UI_ouxianggirlComp) base.GetChildAt(0x2a);
+            this.m_n132 = (UI_yeyeComp) base.GetChildAt(41);
+            this.m_n155 = (UI_ouxianggirlComp) base.GetChildAt(42);
             // Eight transitions, indices 0 to 7; a package with fewer would make the later lookups
             // return nothing or fail.
             this.m_gameWin = base.GetTransitionAt(0);

@@ -5,7 +5,7 @@ namespace UIDoggame
     using FairyGUI.Utils;
 
     /// <summary>
-    /// Bound by position to 24 children (0 to 0x17) and four transitions; the layout matches levels
+    /// Bound by position to 24 children (0 to 23) and four transitions; the layout matches levels
     /// 22 and 23 index for index.
     /// </summary>
     public class UI_contentguanqia21 : GComponent
@@ -66,17 +66,17 @@ namespace UIDoggame
             this.m_n96 = (UI_yuneffect) base.GetChildAt(13);
             this.m_n97 = (GImage) base.GetChildAt(14);
             this.m_n98 = (UI_jiejiesitidle) base.GetChildAt(15);
-            this.m_n99 = (UI_xiaodengziComp) base.GetChildAt(0x10);
-            this.m_n125 = (UI_chatou) base.GetChildAt(0x11);
-            // m_guizi takes its name from the package but is still resolved by index 0x12.
-            this.m_guizi = (UI_guizi) base.GetChildAt(0x12);
-            this.m_n124 = (UI_dianshiji) base.GetChildAt(0x13);
+            this.m_n99 = (UI_xiaodengziComp) base.GetChildAt(16);
+            this.m_n125 = (UI_chatou) base.GetChildAt(17);
+            // m_guizi takes its name from the package but is still resolved by index 18.
+            this.m_guizi = (UI_guizi) base.GetChildAt(18);
+            this.m_n124 = (UI_dianshiji) base.GetChildAt(19);
             this.m_n90 = (UI_kouzhao) base.GetChildAt(20);
-            // The two UI_xiaoduyeComp children at 0x15 and 0x16 share a type, so reordering them
+            // The two UI_xiaoduyeComp children at 21 and 22 share a type, so reordering them
             // in the package swaps the fields without any error.
-            this.m_n137 = (UI_xiaoduyeComp) base.GetChildAt(0x15);
-            this.m_n138 = (UI_xiaoduyeComp) base.GetChildAt(0x16);
-            this.m_n106 = (UI_kouzhaoComp) base.GetChildAt(0x17);
+            this.m_n137 = (UI_xiaoduyeComp) base.GetChildAt(21);
+            this.m_n138 = (UI_xiaoduyeComp) base.GetChildAt(22);
+            this.m_n106 = (UI_kouzhaoComp) base.GetChildAt(23);
             // The ready animation comes first here, which puts gameWin at index 1.
             this.m_boyStandWithKouZhao = base.GetTransitionAt(0);
             this.m_gameWin = base.GetTransitionAt(1);

@@ -65,15 +65,15 @@ namespace UIDoggame
             this.m_n96 = (UI_yuneffect) base.GetChildAt(13);
             this.m_n97 = (GImage) base.GetChildAt(14);
             this.m_n98 = (UI_jiejiesitidle) base.GetChildAt(15);
-            this.m_n99 = (UI_xiaodengziComp) base.GetChildAt(0x10);
-            this.m_n125 = (UI_chatou) base.GetChildAt(0x11);
-            this.m_guizi = (UI_guizi) base.GetChildAt(0x12);
-            this.m_n124 = (UI_dianshiji) base.GetChildAt(0x13);
+            this.m_n99 = (UI_xiaodengziComp) base.GetChildAt(16);
+            this.m_n125 = (UI_chatou) base.GetChildAt(17);
+            this.m_guizi = (UI_guizi) base.GetChildAt(18);
+            this.m_n124 = (UI_dianshiji) base.GetChildAt(19);
             this.m_n90 = (UI_kouzhao) base.GetChildAt(20);
             // Two UI_xiaoduyeComp children are told apart only by their order in the package.
-            this.m_n137 = (UI_xiaoduyeComp) base.GetChildAt(0x15);
-            this.m_n138 = (UI_xiaoduyeComp) base.GetChildAt(0x16);
-            this.m_n106 = (UI_kouzhaoComp) base.GetChildAt(0x17);
+            this.m_n137 = (UI_xiaoduyeComp) base.GetChildAt(21);
+            this.m_n138 = (UI_xiaoduyeComp) base.GetChildAt(22);
+            this.m_n106 = (UI_kouzhaoComp) base.GetChildAt(23);
             // Index 0 is the ready animation and gameWin is at 1, matching levels 21 and 22.
             this.m_boyStandWithKouZhao = base.GetTransitionAt(0);
             this.m_gameWin = base.GetTransitionAt(1);

@@ -1,4 +1,4 @@
-// Stand-in for Unity's player (its command reader and screen), written for this project from DESIGN.md and src/'s callers, not from Unity's or FairyGUI's code.
+// Stand-in for Unity's player (its command reader and screen), written for this project from src/'s callers, not from Unity's or FairyGUI's code.
 using System;
 using System.Globalization;
 using System.IO;

@@ -136,8 +136,8 @@ public class GameController : MonoBehaviour {
 
         // Level 20 ends the first chapter and sends the player back to Main with a notice; 21 to
         // 39 step forward by one. 40 goes to the end screen, and anything above 40 does nothing.
-        int temp_i = getCurrentLevelIndex();
-        if (temp_i == 20) {
+        int index = getCurrentLevelIndex();
+        if (index == 20) {
             //waiting for chapter2
 
             inst.isFromStoryList = false;
@@ -145,11 +145,11 @@ public class GameController : MonoBehaviour {
             ChangeSceneToMain();
         }
         //NormalLevel
-        else if (temp_i <= 39) {
-            ChangeSceneToLevel(((temp_i + 1).ToString()));
+        else if (index <= 39) {
+            ChangeSceneToLevel((index + 1).ToString());
         }
         //Level40
-        else if (temp_i == 40) {
+        else if (index == 40) {
             ChangeSceneToEnd();
         }
 
@@ -199,34 +199,32 @@ public class GameController : MonoBehaviour {
     //获取当前关卡索引
     public int getCurrentLevelIndex() {
         // Index is stored as a string, so a non-numeric value makes int.Parse throw.
-        int temp_index = int.Parse(mLevelScenes.Index);
-        return temp_index;
+        return int.Parse(mLevelScenes.Index);
     }
 
     //获取场景名称
     public string getLevelScenesName(string Index) {
         // Returns an empty string when no level has this Index.
-        string sceneName = string.Empty;
         foreach (LevelScenes levelScenes in mLevelScenesList) {
             if (levelScenes.Index == Index) {
                 return levelScenes.SceneName;
             }
         }
-        return sceneName;
+        return string.Empty;
     }
 
     public Achievements getAchievementsInfo(string Index) {
 
-        Achievements temp_achievements = null;
+        Achievements result = null;
         // The achievements JSON is parsed on every call; on duplicate Index values the last match
         // wins, and the result is null if none match.
         List<Achievements> mAchievementsList = JsonConvert.DeserializeObject<List<Achievements>>(AchievementsJson);
         foreach (Achievements achievements in mAchievementsList) {
             if (achievements.Index == Index) {
-                temp_achievements = achievements;
+                result = achievements;
             }
         }
-        return temp_achievements;
+        return result;
     }
 
     /// <summary>
@@ -321,7 +319,7 @@ public class GameController : MonoBehaviour {
     public void showTips(int c_num) {
         // The level key is the part of the active scene name after the first underscore, so the
         // scene name must contain '_'.
-        int temp_state = DataController.inst.getLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1]);
+        int tipsState = DataController.inst.getLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1]);
         // The tips state moves forward one step at a time, 0 to 1 to 2 to 3, and each step applies
         // only from the state just before it.
         if (c_num == 3) {
@@ -329,26 +327,26 @@ public class GameController : MonoBehaviour {
 
             // The state is read before the scene change starts; the load is delayed, so the key
             // still refers to the current level.
-            if (temp_state == 2) {
+            if (tipsState == 2) {
                 DataController.inst.setLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1], 3);
             }
             return;
 
         }
-        else if (c_num == 0 && temp_state == 0) {
+        else if (c_num == 0 && tipsState == 0) {
             //first times
             c_num = 1;
             DataController.inst.setLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1], 1);
         }
         if (c_num == 1) {
-            if (temp_state == 0) {
+            if (tipsState == 0) {
 
                 DataController.inst.setLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1], 1);
             }
 
         }
         else if (c_num == 2 ) {
-            if(temp_state == 1) {
+            if(tipsState == 1) {
 
                 DataController.inst.setLevelTipsState(SceneManager.GetActiveScene().name.Split('_')[1], 2);
             }

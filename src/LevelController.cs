@@ -183,7 +183,7 @@ public class LevelController : MonoBehaviour
 
 	}
 
-	void onDropOnComTrash(string x1, string x1name)
+	void onDropOnComTrash(string itemName, string trashName)
 	{
 		playStoryIndex();
 
@@ -200,7 +200,7 @@ public class LevelController : MonoBehaviour
 		aObjectIcon2.position = GRoot.inst.GlobalToLocal(Stage.inst.touchPosition) + new Vector2(-aObjectIcon2.width * 0.5f, -aObjectIcon2.height * 0.5f);
 
 
-		Log.Info(x1 + " " + x1name);
+		Log.Info(itemName + " " + trashName);
 		GameController.inst.showYNMessage2("notice", "areYouSureToDropIt", 
 			() =>{
 				//点击确认

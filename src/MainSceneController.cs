@@ -208,21 +208,21 @@ public class MainSceneController : MonoBehaviour
     {
         // Entries valued 1 or -1 both count as new. The dot is shown without a number.
         var dict = JsonConvert.DeserializeObject<Dictionary<string, int>>(Prefs.AchievementsIsNew);
-        int num2 = 0;
-        int num1 = 0;
+        int clearNew = 0;
+        int loseNew = 0;
         foreach (var item in dict)
         {
             if (item.Value==1)
             {
-                num2 += 1;
+                clearNew += 1;
             }
             else if (item.Value==-1)
             {
-                num1 += 1;
+                loseNew += 1;
             }
 
         }
-        if (num2>0||num1>0)
+        if (clearNew>0||loseNew>0)
         {
             m_UI_UIMain.m_RedPointTip.visible = true;
             m_UI_UIMain.m_RedPointTip.m_lblNum.visible = false;

@@ -32,12 +32,12 @@ public static class DayHelper {
     public static bool aNewDay() {
         bool isNewDay = false;
 
-        DateTime systemtime1 = DateTime.Parse(DateTime.Now.ToLocalTime().ToString("yyyy-MM-dd"));
+        DateTime today = DateTime.Parse(DateTime.Now.ToLocalTime().ToString("yyyy-MM-dd"));
         // QianDaoLastTime must hold a non-negative integer, otherwise Parse or UnixTimeToDateTime
         // throws.
-        DateTime dataBaseTime2 = DateTime.Parse(UnixTimeUtil.UnixTimeToDateTime(int.Parse(Prefs.QianDaoLastTime)).ToString("yyyy-MM-dd"));
-        int date = (systemtime1 - dataBaseTime2).Days;
-        if (date >= 1) {
+        DateTime lastQianDaoDay = DateTime.Parse(UnixTimeUtil.UnixTimeToDateTime(int.Parse(Prefs.QianDaoLastTime)).ToString("yyyy-MM-dd"));
+        int days = (today - lastQianDaoDay).Days;
+        if (days >= 1) {
             isNewDay = true;
         }
         return isNewDay;

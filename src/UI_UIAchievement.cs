@@ -215,7 +215,7 @@ namespace UIDoggame {
             detail.SetSize(GRoot.inst.width, GRoot.inst.height);
             detail.x = (GRoot.inst.width - detail.width) / 2f;
             GRoot.inst.AddChild(detail.asCom);
-            detail.m_lblTitle.text = DataController.inst.getLevelName(item.mAchievements.Index).ToString();
+            detail.m_lblTitle.text = DataController.inst.getLevelName(item.mAchievements.Index);
             detail.m_achieveitem.url = item.mAchievements.TipURL;
             detail.m_txtWinContent.text = item.mAchievements.Content;
             // Read before the reset below, so the detail's new marker reflects the state as it was

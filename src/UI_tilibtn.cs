@@ -43,11 +43,11 @@ namespace UIDoggame
 			time--;
 
 			//分，整除
-			float second = UnityEngine.Mathf.FloorToInt(time / 60f);
+			float minute = UnityEngine.Mathf.FloorToInt(time / 60f);
 			//秒，余数
-			float mimsecond = UnityEngine.Mathf.FloorToInt(time - second * 60f);
+			float second = UnityEngine.Mathf.FloorToInt(time - minute * 60f);
 
-			return second.ToString("00") + ":" + mimsecond.ToString("00");
+			return minute.ToString("00") + ":" + second.ToString("00");
 		}
 	}
 }
